@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace SoundPlayer
+{
+    public interface ISoundProvider
+    {
+        Task PlaySoundAsync(string filename);
+    }
+}
