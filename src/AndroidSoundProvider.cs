@@ -16,10 +16,10 @@ namespace SoundPlayer.Droid
             tcs = new TaskCompletionSource<bool>();
             // The called method has no await, so it runs to the end before returning and the task
             // is already complete here.
-            PlaySoundAsyncTask(filename);
-            return tcs.Task;
+            var task = PlaySoundAsyncTask(filename);
+            return task.IsFaulted ? task : tcs.Task;
         }
-        private async void PlaySoundAsyncTask(string filename)
+        private async Task PlaySoundAsyncTask(string filename)
         {
             var player = new Android.Media.MediaPlayer();
             AssetFileDescriptor fd = Xamarin.Forms.Forms.Context.Assets.OpenFd(filename);
@@ -28,6 +28,7 @@ namespace SoundPlayer.Droid
             player.SetDataSource(fd.FileDescriptor, fd.StartOffset, fd.Length);
             fd.Close();
             player.Prepare();
+            player.Completion += (sender, e) => player.Release();
 
             player.Start();
 

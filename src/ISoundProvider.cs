@@ -1,9 +1,7 @@
-using System.Threading.Tasks;
-
 namespace SoundPlayer
 {
     public interface ISoundProvider
     {
-        Task PlaySoundAsync(string filename);
+        System.Threading.Tasks.Task PlaySoundAsync(string filename);
     }
 }

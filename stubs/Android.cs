@@ -1,4 +1,4 @@
-// Stands in for Android, which does not load here.
+// Stands in for Android.
 using System.IO;
 
 namespace Xamarin.Forms
@@ -21,10 +21,7 @@ namespace Android.Content.Res
 {
     public class AssetManager
     {
-        public AssetFileDescriptor OpenFd(string fileName)
-        {
-            return new AssetFileDescriptor { FileDescriptor = File.OpenRead(fileName) };
-        }
+        public AssetFileDescriptor OpenFd(string fileName) => new() { FileDescriptor = File.OpenRead(fileName) };
     }
 
     public class AssetFileDescriptor
@@ -33,10 +30,7 @@ namespace Android.Content.Res
         public long StartOffset => 0;
         public long Length => FileDescriptor.Length;
 
-        public void Close()
-        {
-            FileDescriptor.Close();
-        }
+        public void Close() => FileDescriptor.Close();
     }
 }
 
@@ -46,18 +40,18 @@ namespace Android.Media
     {
         private long length;
 
-        public void SetDataSource(Stream fd, long offset, long length)
-        {
-            this.length = length;
-        }
+        public event System.EventHandler Completion;
 
-        public void Prepare()
-        {
-        }
+        public void SetDataSource(Stream fd, long offset, long length) => this.length = length;
+
+        public void Prepare() { }
+
+        public void Release() { }
 
         public void Start()
         {
             System.Console.WriteLine($"Playing {length} bytes");
+            Completion?.Invoke(this, null);
         }
     }
 }

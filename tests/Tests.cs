@@ -11,5 +11,6 @@ public class AndroidSoundProviderTests
         var file = Path.GetTempFileName();
         File.WriteAllBytes(file, new byte[12]);
         Assert.True(new AndroidSoundProvider().PlaySoundAsync(file).IsCompleted);
+        Assert.True(new AndroidSoundProvider().PlaySoundAsync("missing.wav").IsFaulted);
     }
 }
